@@ -1,4 +1,3 @@
-using VALNEVIK.Huxley.API.ApplicationServices.ActivationContent;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.Core.Factories;
 using System;

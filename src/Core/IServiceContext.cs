@@ -1,0 +1,6 @@
+namespace VALNEVIK.Huxley.Utilities.ServiceContext
+{
+    public interface IServiceContext
+    {
+    }
+}

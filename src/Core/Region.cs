@@ -1,0 +1,9 @@
+namespace VALNEVIK.Huxley.API.Core
+{
+    public enum Region
+    {
+        Unknown,
+        AU,
+        NZ
+    }
+}

@@ -1,0 +1,5 @@
+namespace VALNEVIK.Huxley.API.ApplicationServices.CloudQueue
+{
+    public interface IAuditNotificationQueueService { }
+    public interface ICacheRefreshService { }
+}

@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.ApplicationServices.Notification
+{
+    public interface INotificationContainerService { }
+}

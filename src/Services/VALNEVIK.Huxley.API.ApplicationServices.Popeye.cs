@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.ApplicationServices.Popeye
+{
+    public interface IPopeyeService { }
+}

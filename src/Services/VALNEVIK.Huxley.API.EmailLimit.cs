@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.EmailLimit
+{
+    public interface IEmailLimitService { }
+}

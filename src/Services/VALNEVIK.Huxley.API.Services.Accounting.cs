@@ -1,0 +1,45 @@
+namespace VALNEVIK.Huxley.API.Services.Accounting
+{
+    public interface IAccountBalanceService { }
+    public interface IAccountBudgetService { }
+    public interface IAccountRegisterService { }
+    public interface IBASLinkOptionsService { }
+    public interface IBuildItemEventService { }
+    public interface IBusinessEventLifeTimeEventService { }
+    public interface ICardBalanceAndHistoryService { }
+    public interface ICardBalanceForeignService { }
+    public interface ICardRegisterService { }
+    public interface ICashPaymentService { }
+    public interface ICashPaymentServiceLocalTax { }
+    public interface ICashReceiptService { }
+    public interface ICashReceiptServiceLocalTax { }
+    public interface ICategoryBalanceService { }
+    public interface ICategoryRegisterService { }
+    public interface IDraftSaleEventService { }
+    public interface IGeneralAccountingService { }
+    public interface IGeneralAccountingServiceDistributeRemainder { }
+    public interface IGeneralAccountingServiceLocalTax { }
+    public interface IInventoryAdjustmentEventService { }
+    public interface IInventoryMoveEventService { }
+    public interface IItemRegisterService { }
+    public interface IJobBalanceService { }
+    public interface IJobBudgetService { }
+    public interface IJobRegisterService { }
+    public interface INZGSTReturnOptionsService { }
+    public interface IPayBillEventService { }
+    public interface IPayRefundEventService { }
+    public interface IPurchaseEventService { }
+    public interface IPurchaseEventServiceLocalTax { }
+    public interface IReceiveItemEventService { }
+    public interface IReceivePaymentEventService { }
+    public interface IReceiveRefundEventService { }
+    public interface ISaleEventService { }
+    public interface ISaleEventServiceLocalTax { }
+    public interface ISettlePurchaseReturnEventService { }
+    public interface ISettleSaleReturnEventService { }
+    public interface ITaxCodeService { }
+    public interface ITaxService { }
+    public interface ITaxServiceLocal { }
+    public interface ITaxTableService { }
+    public interface ITransferMoneyEventService { }
+}

@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.Services.BankFeeds.AutoCategory
+{
+    public interface IBankFeedsAutoCategoryService { }
+}

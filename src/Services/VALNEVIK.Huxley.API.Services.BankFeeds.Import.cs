@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.Services.BankFeeds.Import
+{
+    public interface IBankFeedImportService { }
+}

@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.API.Services.Banking
+{
+    public interface IBankDepositAdjustmentsService { }
+    public interface IBankFeedsImportTransactionService { }
+    public interface IPaymentsService { }
+    public interface IStatementImportService { }
+}

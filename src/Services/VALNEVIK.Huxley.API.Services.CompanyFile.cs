@@ -1,0 +1,5 @@
+namespace VALNEVIK.Huxley.API.Services.CompanyFile
+{
+    public interface ICloudCompanyFileService { }
+    public interface ICompanyFileService { }
+}

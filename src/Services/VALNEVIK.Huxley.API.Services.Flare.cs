@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.Services.Flare
+{
+    public interface IEmployeeBenefitsService { }
+}

@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.Services.Helpers.EventHelper
+{
+    public interface IEventHelper { }
+}

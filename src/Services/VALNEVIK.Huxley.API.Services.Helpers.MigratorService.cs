@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.Services.Helpers.MigratorService
+{
+    public interface IMigrateMyoFileServiceHelper { }
+}

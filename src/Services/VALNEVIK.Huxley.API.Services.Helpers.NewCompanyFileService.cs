@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.Services.Helpers.NewCompanyFileService
+{
+    public interface INewCompanyFileServiceHelper { }
+}

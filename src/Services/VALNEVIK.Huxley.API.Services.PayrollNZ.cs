@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.API.Services.PayrollNZ
+{
+    public interface INZEmployeePaymentEventService { }
+}

@@ -1,0 +1,6 @@
+namespace VALNEVIK.Huxley.LiveServices.Services.API
+{
+    public interface ISAPIBankFeedAccountService { }
+    public interface ISAPIBankFeedRuleService { }
+    public interface ISAPIBankFeedsService { }
+}

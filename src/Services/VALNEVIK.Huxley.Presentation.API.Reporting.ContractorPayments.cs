@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.ContractorPayments
+{
+    public interface IContractorPaymentsService { }
+}

@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.Services.API.Core
+{
+    public interface ISAPICompanyFileService { }
+}

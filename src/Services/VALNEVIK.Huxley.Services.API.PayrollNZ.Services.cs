@@ -1,0 +1,5 @@
+namespace VALNEVIK.Huxley.Services.API.PayrollNZ.Services
+{
+    public interface IIntNZEmployeePaymentEventService { }
+    public interface ISAPINZEmployeePaymentEventService { }
+}

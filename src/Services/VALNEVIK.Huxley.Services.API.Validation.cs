@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.Services.API.Validation
+{
+    public interface ISAPIValidationService { }
+}
