@@ -1042,7 +1042,7 @@ namespace VALNEVIK.Huxley.Service.Factory
         _cf => new ViewModeContainerService(_cf));
       #endregion
 
-      #region Special
+      #region AU and NZ only
 
       CompanyFileTypeConstructorMapAU.Add(
         typeof(IBASLinkService),
